@@ -11,8 +11,8 @@ namespace MyTestMvc
     {
       public static void RegisterRoutes(RouteCollection routes)
       {
-        routes.Add(new Route("{controller}/{action}/{id}",new MvcRouteHandler()){Defaults=new RouteValueDictionary(new{action="Index",id=""})});
         routes.Add(new Route("Default.aspx",new MvcRouteHandler()){Defaults=new RouteValueDictionary(new{controller="Home",action="Index",id=""})});
+        routes.Add(new Route("{controller}/{action}/{id}",new MvcRouteHandler()){Defaults=new RouteValueDictionary(new{action="Index",id=""})});
       }
 
       protected void Application_Start(Object sender,EventArgs e)
