@@ -3,6 +3,7 @@ namespace MyTestMvc
     using System;
     using System.Collections.Generic;
     using System.Web;
+    using System.Web.Configuration;
     using System.Web.Mvc;
     using System.Web.Routing;
     using MyTestMvc.Models;
@@ -21,8 +22,8 @@ namespace MyTestMvc
             Application["Posts"] = new List<Post>();
           Application["Accounts"]=new List<Account>();
           var AccountList= Application["Accounts"] as List<Account>;
-          AccountList.Add(new Account{Username="admin",Password="admin"});
-          AccountList.Add(new Account { Username = "user", Password = "user" });
+          AccountList.Add(new Account{Username="admin",Password=WebConfigurationManager.AppSettings["AdminPassword"]});
+          AccountList.Add(new Account { Username = "user", Password = WebConfigurationManager.AppSettings["UserPassword"] });
           var post = Application["Posts"] as List<Post>;
           post.Add(new Post { ID = 1, Title = "第一篇", Body = "第一篇的内容", Addtime = DateTime.Now });
           post.Add(new Post { ID = 2, Title = "第2篇", Body = "第2篇的内容", Addtime = DateTime.Now });
