@@ -24,10 +24,10 @@ namespace MyTestMvc
           var AccountList= Application["Accounts"] as List<Account>;
           AccountList.Add(new Account{Username="admin",Password=WebConfigurationManager.AppSettings["AdminPassword"]});
           AccountList.Add(new Account { Username = "user", Password = WebConfigurationManager.AppSettings["UserPassword"] });
-          var post = Application["Posts"] as List<Post>;
-          post.Add(new Post { ID = 1, Title = "第一篇", Body = "第一篇的内容", Addtime = DateTime.Now });
-          post.Add(new Post { ID = 2, Title = "第2篇", Body = "第2篇的内容", Addtime = DateTime.Now });
-          post.Add(new Post { ID = 3, Title = "第3篇", Body = "第3篇的内容", Addtime = DateTime.Now });
+          var posts = Application["Posts"] as List<Post>;
+          posts.Add(new Post { ID = 1, Title = "第一篇", Body = "第一篇的内容", Addtime = DateTime.Now });
+          posts.Add(new Post { ID = 2, Title = "第2篇", Body = "第2篇的内容", Addtime = DateTime.Now });
+          posts.Add(new Post { ID = 3, Title = "第3篇", Body = "第3篇的内容", Addtime = DateTime.Now });
       }
     }
 }
