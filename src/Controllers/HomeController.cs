@@ -15,7 +15,7 @@ namespace MyTestMvc.Controllers {
                 HttpContext.Session["username"] = null;
                 Account account = new Account();
                 account.UpdateFrom(Request.Form);
-                int count = (HttpContext.Application["accounts"] as List<Account>).Where(i => i.Username == account.Username && i.Password == account.Password).Count();
+                int count = (HttpContext.Application["Accounts"] as List<Account>).Where(i => i.Username == account.Username && i.Password == account.Password).Count();
                 if (count == 1) {
                     HttpContext.Session["username"] = account.Username;
                     TempData["msg"] = "登录成功";
